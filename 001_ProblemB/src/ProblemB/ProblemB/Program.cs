@@ -11,14 +11,14 @@ namespace ProblemB
         {
             return (long) x*a + (long) b*y;
         }
-        private static int[] GetOneEqualition(int x, int y, int a1, int b1)
+        private static int[] GetOneEquation(int x, int y, int a1, int b1)
         {
             for (int a = -1000; a < 1000; a++)
                 for (int b = -1000; b < 1000; b++)
                 {
                     if (a == 0 || b == 0) continue;
                     if (a == b) continue;
-                        if (a == a1 && b == b1) continue;
+                    if (a == a1 && b == b1) continue;
                     if (a*b1 == a1*b) continue;
                     long c;
                     if (a == (c = GetC(x, y, a, b))) continue;
@@ -44,10 +44,10 @@ namespace ProblemB
                 return new[] { 1, 1, x, -1, 1, -x};
             }
             
-            var a = GetOneEqualition(x, y, 100000, 100000);
+            var a = GetOneEquation(x, y, 100000, 100000);
             if (a == null)
                 return null;
-            var b = GetOneEqualition(x, y, a[0], a[1]);
+            var b = GetOneEquation(x, y, a[0], a[1]);
             if (b == null)
                 return null;
             return a.Concat(b).ToArray();
