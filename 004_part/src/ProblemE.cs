@@ -11,7 +11,7 @@ namespace ProblemE
         int m;
         int[] vals;
 
-        IEnumerable<Tuple<int, bool>> EnumerateExtrumums()
+        IEnumerable<Tuple<int, bool>> EnumerateExtremums()
         {
             // 1 - max
             // 0 - min
@@ -36,23 +36,23 @@ namespace ProblemE
         {
             int d = 0;
             int gots = 0;
-            int setrdaidx = 0;
-            foreach (var item in EnumerateExtrumums().ToArray())
+            int day = 0;
+            foreach (var item in EnumerateExtremums().ToArray())
             {
                 int idx = item.Item1;
-                bool chert = item.Item2;
-                while (setrdaidx <= idx)
+                bool isMax = item.Item2;
+                while (day <= idx)
                 {
                     d += m;
-                    if (chert && setrdaidx != -1)
+                    if (isMax && day != -1)
                     {
-                        int want = d / vals[setrdaidx];
-                        d -= want * vals[setrdaidx];
+                        int want = d / vals[day];
+                        d -= want * vals[day];
                         gots += want;
                     }
-                    setrdaidx++;
+                    day++;
                 }
-                if (chert)
+                if (isMax)
                 {
                     d += gots * vals[idx];
                     gots = 0;
@@ -64,7 +64,7 @@ namespace ProblemE
                     gots += want;
                 }
             }
-            d += (vals.Length - setrdaidx) * m;
+            d += (vals.Length - day) * m;
             int w2 = d / vals[vals.Length - 1];
             d -= w2 * vals[vals.Length - 1];
             gots += w2;
